@@ -37,9 +37,7 @@ public class mainmenu : MonoBehaviour {
 			Application.LoadLevel ("main");
 		}
 		if (durum == true) {
-			// Screen.width is in real pixels but the label sits inside the scaled matrix, so its x
-			// shifts with resolution.
-			GUI.Label (new Rect ((float)(Screen.width / 2.8f), (float)510, (float)256, (float)256), "LOADING..");
+			GUI.Label (new Rect ((float)(1024 / 2.8f), (float)510, (float)256, (float)256), "LOADING..");
 		}
 	}
 
