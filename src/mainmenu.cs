@@ -18,26 +18,26 @@ public class mainmenu : MonoBehaviour {
 		}
 		// Scales a fixed 1024x768 layout to the screen; at 2048x1536 every rect doubles, and
 		// aspect may stretch.
-		GUI.matrix = Matrix4x4.TRS (Vector3.zero, Quaternion.identity, new Vector3 ((float)((Screen.width / 1024.0f)), (float)((Screen.height / 768.0f)), (float)1));
+		GUI.matrix = Matrix4x4.TRS (Vector3.zero, Quaternion.identity, new Vector3 (Screen.width / 1024.0f, Screen.height / 768.0f, 1));
 		if (gSkin) {
 			GUI.skin = gSkin;
 		}
-		GUI.DrawTexture (new Rect ((float)0, (float)0, (float)1024, (float)768), backgroundGraphic);
-		if (GUI.Button (new Rect ((float)7, (float)560, (float)170, (float)150), "Start\npractice")) {
+		GUI.DrawTexture (new Rect (0, 0, 1024, 768), backgroundGraphic);
+		if (GUI.Button (new Rect (7, 560, 170, 150), "Start\npractice")) {
 			// Stores the chosen mode so the play scene can read it after the load.
 			PlayerPrefs.SetInt ("numberOfPlayers", 1);
 			durum = true;
 			rgoster.active = true;
 			Application.LoadLevel ("main");
 		}
-		if (GUI.Button (new Rect ((float)845, (float)570, (float)170, (float)150), "Start vs.\nComputer")) {
+		if (GUI.Button (new Rect (845, 570, 170, 150), "Start vs.\nComputer")) {
 			PlayerPrefs.SetInt ("numberOfPlayers", 2);
 			durum = true;
 			rgoster.active = true;
 			Application.LoadLevel ("main");
 		}
 		if (durum == true) {
-			GUI.Label (new Rect ((float)(1024 / 2.8f), (float)510, (float)256, (float)256), "LOADING..");
+			GUI.Label (new Rect (1024 / 2.8f, 510, 256, 256), "LOADING..");
 		}
 	}
 
